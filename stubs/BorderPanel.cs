@@ -20,7 +20,10 @@ namespace Syncfusion.Windows.Forms
 	using System.Drawing.Drawing2D;
 	using System.Windows.Forms;
 
-	public enum BorderPanelState { None }
+	public enum BorderPanelState
+	{
+		None
+	}
 
 	public class BorderPanel : Panel
 	{

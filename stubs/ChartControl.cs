@@ -6,11 +6,31 @@ namespace Syncfusion.Windows.Forms.Chart
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	public enum ChartLegendPosition { Hide }
-	public enum ChartColorPalette { PatternColor }
-	public enum ChartSeriesType { Line }
-	public enum ChartTextOrientation { RotateTop }
-	public enum ChartSymbolShape { Cone, Diamond }
+	public enum ChartLegendPosition
+	{
+		Hide
+	}
+
+	public enum ChartColorPalette
+	{
+		PatternColor
+	}
+
+	public enum ChartSeriesType
+	{
+		Line
+	}
+
+	public enum ChartTextOrientation
+	{
+		RotateTop
+	}
+
+	public enum ChartSymbolShape
+	{
+		Cone,
+		Diamond
+	}
 
 	public delegate void ChartPrepareStyleInfoHandler(object sender, ChartPrepareStyleInfoEventArgs args);
 

@@ -49,9 +49,7 @@ namespace Syncfusion.Windows.Forms.Chart.Samples
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.Resources.ResourceManager resources;
-
-			resources = new System.Resources.ResourceManager(typeof(FormMain));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FormMain));
 			this.chartControl1 = new Syncfusion.Windows.Forms.Chart.ChartControl();
 			this.borderPanel1 = new Syncfusion.Windows.Forms.BorderPanel();
 			this.SuspendLayout();
